@@ -15,7 +15,7 @@ namespace LoadProfileGenerator {
             Title = header;
         }
 
-        private void Button1Click(object sender, RoutedEventArgs e) => Close();
+        private void BtnCloseClick(object sender, RoutedEventArgs e) => Close();
         private void CopyToClipboard(object sender, RoutedEventArgs e) =>
             Clipboard.SetText(this.TextBlock1.Text);
     }
