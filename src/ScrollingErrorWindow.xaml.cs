@@ -7,16 +7,16 @@ namespace LoadProfileGenerator {
     /// </summary>
     public partial class ScrollingErrorWindow : Window {
         public ScrollingErrorWindow(string message, string header = "Error") {
-            // Must run first, or TextBlock1 is still null.
+            // Must run first, or MessageText is still null.
             this.InitializeComponent();
             // Long text wraps and scrolls vertically because the XAML disables horizontal
             // scrolling.
-            this.TextBlock1.Text = message;
+            this.MessageText.Text = message;
             Title = header;
         }
 
         private void BtnCloseClick(object sender, RoutedEventArgs e) => Close();
         private void CopyToClipboard(object sender, RoutedEventArgs e) =>
-            Clipboard.SetText(this.TextBlock1.Text);
+            Clipboard.SetText(this.MessageText.Text);
     }
 }
